@@ -1,0 +1,7 @@
+// Stand-in for Kotlin's kotlin.jvm.internal.DefaultConstructorMarker.
+package kotlin.jvm.internal;
+
+public final class DefaultConstructorMarker {
+	private DefaultConstructorMarker() {
+	}
+}
