@@ -49,6 +49,7 @@ namespace Android.Runtime {
 		{
 			JdkHome = Environment.GetEnvironmentVariable ("JAVA_HOME") ?? FindJdk ();
 			GeneratedClasses = Directory.CreateTempSubdirectory ("jcw").FullName;
+			AppDomain.CurrentDomain.ProcessExit += (_, _) => Directory.Delete (GeneratedClasses, true);
 			ClassPath = string.Join (':', Directory.GetFiles (AppContext.BaseDirectory, "*.jar").Append (GeneratedClasses));
 			var lib = NativeLibrary.Load (Path.Combine (JdkHome, "lib", "server", "libjvm.so"));
 			var create = (delegate* unmanaged<IntPtr*, IntPtr*, JavaVMInitArgs*, int>) NativeLibrary.GetExport (lib, "JNI_CreateJavaVM");
