@@ -107,7 +107,7 @@ namespace Android.Runtime {
 			var cls = FindClass ("java/lang/RuntimeException");
 			var message = NewString ($"{e.GetType ().FullName}: {e.Message}");
 			JValue arg = new JValue (message);
-			var t = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Fn (30)) (Env, cls, GetMethodID (cls, "<init>", "(Ljava/lang/String;)V"), &arg);
+			var t = NewObject (cls, GetMethodID (cls, "<init>", "(Ljava/lang/String;)V"), &arg);
 			if (raisedThrowable != IntPtr.Zero)
 				DeleteGlobalRef (raisedThrowable);
 			raisedThrowable = NewGlobalRef (t);
@@ -244,22 +244,27 @@ namespace Android.Runtime {
 			return text;
 		}
 
-		internal static string? ToJavaString (IntPtr obj)
+		// Calls the no-argument String method of the class on the object.
+		static string? CallString (IntPtr obj, string className, string method)
 		{
-			var cls = FindClass ("java/lang/Object");
-			var text = GetString (CallObject (obj, IntPtr.Zero, GetMethodID (cls, "toString", "()Ljava/lang/String;"), null), JniHandleOwnership.TransferLocalRef);
-			DeleteGlobalRef (cls);
-			return text;
+			var cls = FindClass (className);
+			try {
+				return GetString (CallObject (obj, IntPtr.Zero, GetMethodID (cls, method, "()Ljava/lang/String;"), null), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				DeleteGlobalRef (cls);
+			}
 		}
+
+		internal static string? ToJavaString (IntPtr obj) => CallString (obj, "java/lang/Object", "toString");
 
 		public static string? GetClassNameFromInstance (IntPtr obj)
 		{
 			var cls = GetObjectClass (obj);
-			var classClass = FindClass ("java/lang/Class");
-			var name = GetString (CallObject (cls, IntPtr.Zero, GetMethodID (classClass, "getName", "()Ljava/lang/String;"), null), JniHandleOwnership.TransferLocalRef);
-			DeleteGlobalRef (classClass);
-			DeleteLocalRef (cls);
-			return name;
+			try {
+				return CallString (cls, "java/lang/Class", "getName");
+			} finally {
+				DeleteLocalRef (cls);
+			}
 		}
 
 		public static Array? GetArray (IntPtr array, JniHandleOwnership transfer, Type elementType)

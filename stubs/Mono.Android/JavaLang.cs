@@ -52,8 +52,9 @@ namespace Java.Lang {
 			lock (peers) {
 				if (FindPeer (Handle) != null)
 					return;
-				if (!peers.TryGetValue (IdentityHash (Handle), out var list))
-					peers [IdentityHash (Handle)] = list = new List<Object> ();
+				int hash = IdentityHash (Handle);
+				if (!peers.TryGetValue (hash, out var list))
+					peers [hash] = list = new List<Object> ();
 				list.Add (this);
 			}
 		}
@@ -97,8 +98,7 @@ namespace Java.Lang {
 				null, new object [] { handle, transfer }, null);
 		}
 
-		public override string? ToString () =>
-			JNIEnv.GetString (_members.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		public override string? ToString () => JNIEnv.ToJavaString (Handle);
 
 		public void Dispose ()
 		{
