@@ -69,6 +69,12 @@ public class JobTests {
 
 		Assert.Equal (1, viewPager.CurrentItem);
 		Assert.Equal (new [] { 2, 1 }, indicator.Helper.Scrolled);
+
+		var next = App.Pager (4);
+		indicator.SetViewPager (next);
+		viewPager.CurrentItem = 3;
+		next.CurrentItem = 0;
+		Assert.Equal (new [] { 2, 1, 0 }, indicator.Helper.Scrolled);
 	}
 
 	[Fact]

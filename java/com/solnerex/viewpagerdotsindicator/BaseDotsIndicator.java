@@ -237,6 +237,8 @@ public abstract class BaseDotsIndicator extends FrameLayout {
 	public void setViewPager(final ViewPager viewPager) {
 		if (viewPager.getAdapter() == null)
 			throw new IllegalStateException("The ViewPager needs an adapter before the dots indicator can follow it");
+		if (pager != null)
+			pager.removeOnPageChangeListener();
 		pager = new Pager() {
 			private ViewPager.OnPageChangeListener listener;
 
