@@ -64,11 +64,11 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		/// effect only when the callers are rebuilt.
 		/// </summary>
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const string BuildType = (string) (string) "release";
+		public const string BuildType = "release";
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const bool Debug = (bool) (bool) false;
+		public const bool Debug = false;
 		[global::Android.Runtime.Register ("LIBRARY_PACKAGE_NAME")]
-		public const string LibraryPackageName = (string) (string) "com.solnerex.viewpagerdotsindicator";
+		public const string LibraryPackageName = "com.solnerex.viewpagerdotsindicator";
 		
 	}
 }
