@@ -48,13 +48,13 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		{
 			// A nonzero handle means a Java object is already bound, so creating another would
 			// replace that binding.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";
 			// Passing the runtime type lets a managed subclass get its own Java peer rather than a
 			// plain BuildConfig.
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}

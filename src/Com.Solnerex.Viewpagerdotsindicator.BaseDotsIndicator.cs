@@ -48,7 +48,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				// The base call is deliberate: this class redeclares GetType as an abstract method
 				// that returns the indicator's Java Type enum. A plain GetType() here would make a
 				// virtual call into a subclass override before the Java object exists, instead of
@@ -78,7 +78,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", base.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -97,7 +97,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 				__args [2] = new JniArgumentValue (defStyleAttr);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", base.GetType (), __args);
@@ -349,7 +349,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			const string __id = "getThemePrimaryColor.(Landroid/content/Context;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((_this_getThemePrimaryColor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _this_getThemePrimaryColor).Handle);
+				__args [0] = new JniArgumentValue ((_this_getThemePrimaryColor == null) ? IntPtr.Zero : _this_getThemePrimaryColor.Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
@@ -384,7 +384,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			const string __id = "isEmpty.(Landroidx/viewpager/widget/ViewPager;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((_this_isEmpty == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _this_isEmpty).Handle);
+				__args [0] = new JniArgumentValue ((_this_isEmpty == null) ? IntPtr.Zero : _this_isEmpty.Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -421,7 +421,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			const string __id = "isNotEmpty.(Landroidx/viewpager/widget/ViewPager;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((_this_isNotEmpty == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _this_isNotEmpty).Handle);
+				__args [0] = new JniArgumentValue ((_this_isNotEmpty == null) ? IntPtr.Zero : _this_isNotEmpty.Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -508,7 +508,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			const string __id = "setViewPager.(Landroidx/viewpager/widget/ViewPager;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((viewPager == null) ? IntPtr.Zero : ((global::Java.Lang.Object) viewPager).Handle);
+				__args [0] = new JniArgumentValue ((viewPager == null) ? IntPtr.Zero : viewPager.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (viewPager);
@@ -522,7 +522,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			const string __id = "setWidth.(Landroid/view/View;I)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((_this_setWidth == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _this_setWidth).Handle);
+				__args [0] = new JniArgumentValue ((_this_setWidth == null) ? IntPtr.Zero : _this_setWidth.Handle);
 				__args [1] = new JniArgumentValue (width);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -568,7 +568,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((_constructor_marker == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+					__args [0] = new JniArgumentValue ((_constructor_marker == null) ? IntPtr.Zero : _constructor_marker.Handle);
 					// Companion does not redeclare GetType, so this call returns the System.Type
 					// directly.
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
@@ -685,7 +685,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 					// interface call needs so that it reaches the implementing class.
 					if (id_getCount == IntPtr.Zero)
 						id_getCount = JNIEnv.GetMethodID (class_ref, "getCount", "()I");
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getCount);
+					return JNIEnv.CallIntMethod (Handle, id_getCount);
 				}
 			}
 
@@ -714,7 +714,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get {
 					if (id_getCurrentItem == IntPtr.Zero)
 						id_getCurrentItem = JNIEnv.GetMethodID (class_ref, "getCurrentItem", "()I");
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getCurrentItem);
+					return JNIEnv.CallIntMethod (Handle, id_getCurrentItem);
 				}
 			}
 
@@ -739,7 +739,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get {
 					if (id_isEmpty == IntPtr.Zero)
 						id_isEmpty = JNIEnv.GetMethodID (class_ref, "isEmpty", "()Z");
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isEmpty);
+					return JNIEnv.CallBooleanMethod (Handle, id_isEmpty);
 				}
 			}
 
@@ -764,7 +764,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get {
 					if (id_isNotEmpty == IntPtr.Zero)
 						id_isNotEmpty = JNIEnv.GetMethodID (class_ref, "isNotEmpty", "()Z");
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isNotEmpty);
+					return JNIEnv.CallBooleanMethod (Handle, id_isNotEmpty);
 				}
 			}
 
@@ -791,8 +791,8 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 					id_addOnPageChangeListener_Lcom_solnerex_viewpagerdotsindicator_OnPageChangeListenerHelper_ = JNIEnv.GetMethodID (class_ref, "addOnPageChangeListener", "(Lcom/solnerex/viewpagerdotsindicator/OnPageChangeListenerHelper;)V");
 				JValue* __args = stackalloc JValue [1];
 				// A null listener is sent as a Java null reference.
-				__args [0] = new JValue ((onPageChangeListenerHelper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) onPageChangeListenerHelper).Handle);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addOnPageChangeListener_Lcom_solnerex_viewpagerdotsindicator_OnPageChangeListenerHelper_, __args);
+				__args [0] = new JValue ((onPageChangeListenerHelper == null) ? IntPtr.Zero : onPageChangeListenerHelper.Handle);
+				JNIEnv.CallVoidMethod (Handle, id_addOnPageChangeListener_Lcom_solnerex_viewpagerdotsindicator_OnPageChangeListenerHelper_, __args);
 			}
 
 			static Delegate? cb_addOnPageChangeListener_Lcom_solnerex_viewpagerdotsindicator_OnPageChangeListenerHelper_;
@@ -817,7 +817,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			{
 				if (id_removeOnPageChangeListener == IntPtr.Zero)
 					id_removeOnPageChangeListener = JNIEnv.GetMethodID (class_ref, "removeOnPageChangeListener", "()V");
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeOnPageChangeListener);
+				JNIEnv.CallVoidMethod (Handle, id_removeOnPageChangeListener);
 			}
 
 			static Delegate? cb_removeOnPageChangeListener;
@@ -844,7 +844,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (item);
 				__args [1] = new JValue (smoothScroll);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCurrentItem_IZ, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setCurrentItem_IZ, __args);
 			}
 
 			static Delegate? cb_setCurrentItem_IZ;

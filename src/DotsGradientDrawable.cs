@@ -45,12 +45,12 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		{
 			// Skips Java construction when a handle was already bound, so the existing peer is not
 			// replaced.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";
 			// Uses the actual runtime type, so a subclass would get a matching Java peer.
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
