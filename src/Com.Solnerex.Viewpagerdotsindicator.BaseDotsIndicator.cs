@@ -152,8 +152,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				const string __id = "getDotsClickable.()Z";
 				// A nonvirtual call runs the implementation declared on the Java BaseDotsIndicator
 				// class even when a Java subclass overrides the getter.
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
 			}
 			[Register ("setDotsClickable", "(Z)V", "")]
 			set {
@@ -168,8 +167,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			[Register ("getDotsColor", "()I", "")]
 			get {
 				const string __id = "getDotsColor.()I";
-				var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 			}
 			[Register ("setDotsColor", "(I)V", "")]
 			set {
@@ -184,8 +182,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			[Register ("getDotsCornerRadius", "()F", "")]
 			get {
 				const string __id = "getDotsCornerRadius.()F";
-				var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
 			}
 			[Register ("setDotsCornerRadius", "(F)V", "")]
 			set {
@@ -200,8 +197,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			[Register ("getDotsSize", "()F", "")]
 			get {
 				const string __id = "getDotsSize.()F";
-				var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
 			}
 			[Register ("setDotsSize", "(F)V", "")]
 			set {
@@ -216,8 +212,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			[Register ("getDotsSpacing", "()F", "")]
 			get {
 				const string __id = "getDotsSpacing.()F";
-				var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
 			}
 			[Register ("setDotsSpacing", "(F)V", "")]
 			set {
@@ -326,8 +321,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (dp);
-			var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/method[@name='dpToPxF' and count(parameter)=1 and parameter[1][@type='float']]"
@@ -338,8 +332,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (dp);
-			var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/method[@name='getThemePrimaryColor' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
@@ -350,8 +343,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((_this_getThemePrimaryColor == null) ? IntPtr.Zero : _this_getThemePrimaryColor.Handle);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
 			} finally {
 				GC.KeepAlive (_this_getThemePrimaryColor);
 			}
@@ -385,8 +377,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((_this_isEmpty == null) ? IntPtr.Zero : _this_isEmpty.Handle);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (_this_isEmpty);
 			}
@@ -404,8 +395,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native__this_isInBounds);
 				__args [1] = new JniArgumentValue (index);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// The temporary list reference is released here on both the return path and the
 				// exception path.
@@ -422,8 +412,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((_this_isNotEmpty == null) ? IntPtr.Zero : _this_isNotEmpty.Handle);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (_this_isNotEmpty);
 			}
@@ -936,8 +925,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				[Register ("getDefaultSize", "()F", "")]
 				get {
 					const string __id = "getDefaultSize.()F";
-					var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
 				}
 			}
 
@@ -946,8 +934,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				[Register ("getDefaultSpacing", "()F", "")]
 				get {
 					const string __id = "getDefaultSpacing.()F";
-					var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
 				}
 			}
 
@@ -956,8 +943,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				[Register ("getDotsClickableId", "()I", "")]
 				get {
 					const string __id = "getDotsClickableId.()I";
-					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 				}
 			}
 
@@ -966,8 +952,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				[Register ("getDotsColorId", "()I", "")]
 				get {
 					const string __id = "getDotsColorId.()I";
-					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 				}
 			}
 
@@ -976,8 +961,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				[Register ("getDotsCornerRadiusId", "()I", "")]
 				get {
 					const string __id = "getDotsCornerRadiusId.()I";
-					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 				}
 			}
 
@@ -986,8 +970,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				[Register ("getDotsSizeId", "()I", "")]
 				get {
 					const string __id = "getDotsSizeId.()I";
-					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 				}
 			}
 
@@ -996,8 +979,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				[Register ("getDotsSpacingId", "()I", "")]
 				get {
 					const string __id = "getDotsSpacingId.()I";
-					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 				}
 			}
 
