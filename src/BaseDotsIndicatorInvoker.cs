@@ -55,14 +55,11 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		public override unsafe global::Com.Solnerex.Viewpagerdotsindicator.OnPageChangeListenerHelper BuildOnPageChangedListener ()
 		{
 			const string __id = "buildOnPageChangedListener.()Lcom/solnerex/viewpagerdotsindicator/OnPageChangeListenerHelper;";
-			try {
-				// The Java method takes no parameters, so the argument pointer is null.
-				JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				// TransferLocalRef hands the JNI local reference to the wrapper, which then owns
-				// and releases it. A null Java result comes back as null.
-				return global::Java.Lang.Object.GetObject<global::Com.Solnerex.Viewpagerdotsindicator.OnPageChangeListenerHelper> (__result.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			// The Java method takes no parameters, so the argument pointer is null.
+			JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			// TransferLocalRef hands the JNI local reference to the wrapper, which then owns
+			// and releases it. A null Java result comes back as null.
+			return global::Java.Lang.Object.GetObject<global::Com.Solnerex.Viewpagerdotsindicator.OnPageChangeListenerHelper> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/method[@name='getType' and count(parameter)=0]"
@@ -70,13 +67,10 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		public override unsafe global::Com.Solnerex.Viewpagerdotsindicator.BaseDotsIndicator.Type GetType ()
 		{
 			const string __id = "getType.()Lcom/solnerex/viewpagerdotsindicator/BaseDotsIndicator$Type;";
-			try {
-				JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				// Type is a nested Java type of the indicator. The same ownership rule applies as
-				// for the listener result.
-				return global::Java.Lang.Object.GetObject<global::Com.Solnerex.Viewpagerdotsindicator.BaseDotsIndicator.Type> (__result.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			// Type is a nested Java type of the indicator. The same ownership rule applies as
+			// for the listener result.
+			return global::Java.Lang.Object.GetObject<global::Com.Solnerex.Viewpagerdotsindicator.BaseDotsIndicator.Type> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/method[@name='refreshDotColor' and count(parameter)=1 and parameter[1][@type='int']]"

@@ -1020,11 +1020,8 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			public static unsafe global::Com.Solnerex.Viewpagerdotsindicator.BaseDotsIndicator.Type[]? Values ()
 			{
 				const string __id = "values.()[Lcom/solnerex/viewpagerdotsindicator/BaseDotsIndicator$Type;";
-				try {
-					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-					return (global::Com.Solnerex.Viewpagerdotsindicator.BaseDotsIndicator.Type[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Solnerex.Viewpagerdotsindicator.BaseDotsIndicator.Type));
-				} finally {
-				}
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+				return (global::Com.Solnerex.Viewpagerdotsindicator.BaseDotsIndicator.Type[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Solnerex.Viewpagerdotsindicator.BaseDotsIndicator.Type));
 			}
 		}
 	}

@@ -39,12 +39,9 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-			} finally {
-			}
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
 		static Delegate? cb_onPageScrolled_IF;

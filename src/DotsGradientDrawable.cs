@@ -63,12 +63,9 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			[global::Android.Runtime.Register ("getCurrentColor", "()I", "")]
 			get {
 				const string __id = "getCurrentColor.()I";
-				try {
-					 // A nonvirtual call is used because the managed type is sealed. The int is an
-					 // Android packed color value.
-					 return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-				} finally {
-				}
+				// A nonvirtual call is used because the managed type is sealed. The int is an
+				// Android packed color value.
+				return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 			}
 		}
 
