@@ -337,15 +337,15 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/method[@name='getThemePrimaryColor' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register ("getThemePrimaryColor", "(Landroid/content/Context;)I", "")]
-		public unsafe int GetThemePrimaryColor (global::Android.Content.Context? _this_getThemePrimaryColor)
+		public unsafe int GetThemePrimaryColor (global::Android.Content.Context? context)
 		{
 			const string __id = "getThemePrimaryColor.(Landroid/content/Context;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((_this_getThemePrimaryColor == null) ? IntPtr.Zero : _this_getThemePrimaryColor.Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
 			} finally {
-				GC.KeepAlive (_this_getThemePrimaryColor);
+				GC.KeepAlive (context);
 			}
 		}
 
@@ -371,50 +371,50 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/method[@name='isEmpty' and count(parameter)=1 and parameter[1][@type='androidx.viewpager.widget.ViewPager']]"
 		[Register ("isEmpty", "(Landroidx/viewpager/widget/ViewPager;)Z", "")]
-		protected unsafe bool IsEmpty (global::AndroidX.ViewPager.Widget.ViewPager? _this_isEmpty)
+		protected unsafe bool IsEmpty (global::AndroidX.ViewPager.Widget.ViewPager? viewPager)
 		{
 			const string __id = "isEmpty.(Landroidx/viewpager/widget/ViewPager;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((_this_isEmpty == null) ? IntPtr.Zero : _this_isEmpty.Handle);
+				__args [0] = new JniArgumentValue ((viewPager == null) ? IntPtr.Zero : viewPager.Handle);
 				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 			} finally {
-				GC.KeepAlive (_this_isEmpty);
+				GC.KeepAlive (viewPager);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/method[@name='isInBounds' and count(parameter)=2 and parameter[1][@type='java.util.ArrayList&lt;T&gt;'] and parameter[2][@type='int']]"
 		[Register ("isInBounds", "(Ljava/util/ArrayList;I)Z", "")]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-		public unsafe bool IsInBounds (global::System.Collections.IList? _this_isInBounds, int index)
+		public unsafe bool IsInBounds (global::System.Collections.IList? list, int index)
 		{
 			const string __id = "isInBounds.(Ljava/util/ArrayList;I)Z";
 			// Java generics are erased, so any IList is accepted and sent as a java.util.ArrayList
 			// local reference. T is never checked.
-			IntPtr native__this_isInBounds = global::Android.Runtime.JavaList.ToLocalJniHandle (_this_isInBounds);	try {
+			IntPtr native_list = global::Android.Runtime.JavaList.ToLocalJniHandle (list);	try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native__this_isInBounds);
+				__args [0] = new JniArgumentValue (native_list);
 				__args [1] = new JniArgumentValue (index);
 				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// The temporary list reference is released here on both the return path and the
 				// exception path.
-				JNIEnv.DeleteLocalRef (native__this_isInBounds);
-				GC.KeepAlive (_this_isInBounds);
+				JNIEnv.DeleteLocalRef (native_list);
+				GC.KeepAlive (list);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/method[@name='isNotEmpty' and count(parameter)=1 and parameter[1][@type='androidx.viewpager.widget.ViewPager']]"
 		[Register ("isNotEmpty", "(Landroidx/viewpager/widget/ViewPager;)Z", "")]
-		protected unsafe bool IsNotEmpty (global::AndroidX.ViewPager.Widget.ViewPager? _this_isNotEmpty)
+		protected unsafe bool IsNotEmpty (global::AndroidX.ViewPager.Widget.ViewPager? viewPager)
 		{
 			const string __id = "isNotEmpty.(Landroidx/viewpager/widget/ViewPager;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((_this_isNotEmpty == null) ? IntPtr.Zero : _this_isNotEmpty.Handle);
+				__args [0] = new JniArgumentValue ((viewPager == null) ? IntPtr.Zero : viewPager.Handle);
 				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 			} finally {
-				GC.KeepAlive (_this_isNotEmpty);
+				GC.KeepAlive (viewPager);
 			}
 		}
 
@@ -506,16 +506,16 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/method[@name='setWidth' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='int']]"
 		[Register ("setWidth", "(Landroid/view/View;I)V", "")]
-		public unsafe void SetWidth (global::Android.Views.View? _this_setWidth, int width)
+		public unsafe void SetWidth (global::Android.Views.View? view, int width)
 		{
 			const string __id = "setWidth.(Landroid/view/View;I)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((_this_setWidth == null) ? IntPtr.Zero : _this_setWidth.Handle);
+				__args [0] = new JniArgumentValue ((view == null) ? IntPtr.Zero : view.Handle);
 				__args [1] = new JniArgumentValue (width);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
-				GC.KeepAlive (_this_setWidth);
+				GC.KeepAlive (view);
 			}
 		}
 
@@ -997,21 +997,21 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/class[@name='Type']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("valueOf", "(Ljava/lang/String;)Lcom/solnerex/viewpagerdotsindicator/BaseDotsIndicator$Type;", "")]
-			public static unsafe global::Com.Solnerex.Viewpagerdotsindicator.BaseDotsIndicator.Type? ValueOf (string? p0)
+			public static unsafe global::Com.Solnerex.Viewpagerdotsindicator.BaseDotsIndicator.Type? ValueOf (string? name)
 			{
 				const string __id = "valueOf.(Ljava/lang/String;)Lcom/solnerex/viewpagerdotsindicator/BaseDotsIndicator$Type;";
 				// The name must match a Java constant name exactly, such as DEFAULT, SPRING or
 				// WORM, because Java enum valueOf does not ignore case.
-				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_name = JNIEnv.NewString (name);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_p0);
+					__args [0] = new JniArgumentValue (native_name);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Solnerex.Viewpagerdotsindicator.BaseDotsIndicator.Type> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The Java string made for the argument is released whether valueOf returns or
 					// throws.
-					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_name);
 				}
 			}
 
